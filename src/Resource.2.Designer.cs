@@ -625,6 +625,9 @@ namespace OneHandedBrowser.Droid {
             // aapt resource value: 0x7f0200cb
             public const int kinetic = 2130837707;
             
+            // aapt resource value: 0x7f0200ff
+            public const int launchLogo = 2130837759;
+            
             // aapt resource value: 0x7f0200cc
             public const int mr_dialog_material_background_dark = 2130837708;
             
