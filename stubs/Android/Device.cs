@@ -45,8 +45,6 @@ namespace Android.Host
         /// </summary>
         public static Activity Front => Activities.LastOrDefault(activity => !activity.IsFinishing);
 
-        public static bool IsMainThread => Thread.CurrentThread == mainThread;
-
         /// <summary>
         /// Queues work for the main thread, from any thread; the first call starts that thread.
         /// </summary>

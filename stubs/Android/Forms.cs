@@ -58,20 +58,19 @@ namespace Xamarin.Forms
         }
 
         /// <summary>
-        /// Runs Forms' main-thread work on the device's main thread; what the app never reaches
+        /// Gives Forms the theme and the assemblies that it asks for; what the app never reaches
         /// is not supported.
         /// </summary>
         class PlatformServices : IPlatformServices
         {
-            public bool IsInvokeRequired => !global::Android.Host.Device.IsMainThread;
             public OSAppTheme RequestedTheme => OSAppTheme.Light;
-            public string RuntimePlatform => Device.Android;
-
-            public void BeginInvokeOnMainThread(Action action) => global::Android.Host.Device.Post(action);
             public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
-            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
-            public Color GetNamedColor(string name) => Color.Default;
 
+            public bool IsInvokeRequired => throw new NotSupportedException();
+            public void BeginInvokeOnMainThread(Action action) => throw new NotSupportedException();
+            public string RuntimePlatform => throw new NotSupportedException();
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => throw new NotSupportedException();
+            public Color GetNamedColor(string name) => throw new NotSupportedException();
             public Ticker CreateTicker() => throw new NotSupportedException();
             public string GetHash(string input) => throw new NotSupportedException();
             public string GetMD5Hash(string input) => throw new NotSupportedException();

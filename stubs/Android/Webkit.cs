@@ -25,9 +25,10 @@ namespace Android.Webkit
             string cookie = value.Split(';')[0].Trim();
             int equals = cookie.IndexOf('=');
             string name = equals < 0 ? "" : cookie.Substring(0, equals);
-            if (!sites.TryGetValue(Site(url), out Dictionary<string, string> cookies))
+            string site = Site(url);
+            if (!sites.TryGetValue(site, out Dictionary<string, string> cookies))
             {
-                sites[Site(url)] = cookies = new Dictionary<string, string>();
+                sites[site] = cookies = new Dictionary<string, string>();
             }
             cookies[name] = cookie.Substring(equals + 1);
         }

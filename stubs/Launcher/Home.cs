@@ -4,6 +4,7 @@
  * change, and passes the user's commands on, one a line: back, tap TEXT, crash MESSAGE.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -129,10 +130,10 @@ namespace Launcher
             }
         }
 
-        System.Collections.Generic.IEnumerable<Element> Shown() =>
+        IEnumerable<Element> Shown() =>
             (Device.Front as FormsApplicationActivity)?.ShownPage?.Descendants() ?? Enumerable.Empty<Element>();
 
-        System.Collections.Generic.IEnumerable<Button> Buttons() => Shown().OfType<Button>();
+        IEnumerable<Button> Buttons() => Shown().OfType<Button>();
 
         /// <summary>
         /// Prints the front activity and its screen when they differ from what was last printed,
