@@ -30,9 +30,10 @@ namespace Android.Host
         public static readonly List<Activity> Activities = new List<Activity>();
 
         /// <summary>
-        /// Raised on the main thread after each piece of work, so the screen can be drawn again.
+        /// Called on the main thread after each piece of work, so the screen can be drawn again;
+        /// the device has one home screen, which sets it.
         /// </summary>
-        public static event Action Changed;
+        public static Action Changed;
 
         static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         static readonly object idleLock = new object();

@@ -90,7 +90,7 @@ namespace Launcher
 
             Type launcher = app.GetTypes().Single(type => type.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             requestsShown = Device.PermissionRequests.Count;
-            Device.Changed += Show;
+            Device.Changed = Show;
             Device.StartActivity(launcher);
         }
 
