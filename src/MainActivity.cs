@@ -31,8 +31,13 @@ namespace OneHandedBrowser.Droid
     public class MainActivity : Xamarin.Forms.Platform.Android.FormsApplicationActivity
     {
         private class exceptionHandler : Java.Lang.Object, Java.Lang.Thread.IUncaughtExceptionHandler {
-            public void UncaughtException(Java.Lang.Thread thread,  Java.Lang.Throwable ex) {
+            /// <summary>
+            /// The same crash handling as an unhandled .NET exception gets: save, log, kill.
+            /// </summary>
+            public System.EventHandler<RaiseThrowableEventArgs> Raiser;
 
+            public void UncaughtException(Java.Lang.Thread thread,  Java.Lang.Throwable ex) {
+                Raiser(thread, new RaiseThrowableEventArgs(ex));
             }
         }
 
@@ -216,7 +221,7 @@ namespace OneHandedBrowser.Droid
 
             // Saves cookies first, then appends a timestamped message and stack entry before
             // killing the process.
-            AndroidEnvironment.UnhandledExceptionRaiser += (s, ex) => {
+            System.EventHandler<RaiseThrowableEventArgs> raiser = (s, ex) => {
                 save();
                 string time = System.DateTime.UtcNow.ToString();
                 App.errorFileContents.Append(time + ": exception" + ex.Exception.Message + " stack " + ex.Exception.StackTrace + Environment.NewLine + "-----------------------------------------------" + Environment.NewLine);
@@ -234,8 +239,9 @@ namespace OneHandedBrowser.Droid
 
                 global::Android.OS.Process.KillProcess(global::Android.OS.Process.MyPid());                
             };
+            AndroidEnvironment.UnhandledExceptionRaiser += raiser;
 
-            Java.Lang.Thread.DefaultUncaughtExceptionHandler = new exceptionHandler();
+            Java.Lang.Thread.DefaultUncaughtExceptionHandler = new exceptionHandler { Raiser = raiser };
 
         }
 

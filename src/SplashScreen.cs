@@ -1,6 +1,7 @@
 /*
  * Shows the launch logo, then opens MainActivity after a short delay. OnCreate adds the logo view
- * and starts a one-shot timer whose callback launches MainActivity and finishes this activity.
+ * and starts a one-shot timer whose callback launches MainActivity and finishes this activity;
+ * OnDestroy stops the timer.
  */
 using System.Threading;
 
@@ -46,6 +47,13 @@ namespace OneHandedBrowser.Droid
                 200,
                 -1
             );
+        }
+
+        protected override void OnDestroy()
+        {
+            // Left before the timer fired, as by Back: MainActivity must not open after all.
+            starAction.Dispose();
+            base.OnDestroy();
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the device's Mono.Android Android.App: the [Activity] attribute and Activity, which
- * keeps its content views and starts, finishes and backs out through the device's main thread.
+ * keeps its content views and starts, finishes, destroys and backs out through the device's main
+ * thread.
  */
 using System;
 using System.Collections.Generic;
@@ -49,10 +50,22 @@ namespace Android.App
 
         public void StartActivity(Intent intent) => Device.StartActivity(intent.ActivityType);
 
+        protected virtual void OnDestroy()
+        {
+        }
+
         /// <summary>
-        /// Takes the activity off the screen once the main thread gets to it, from any thread.
+        /// Takes the activity off the screen and destroys it once the main thread gets to it, from
+        /// any thread.
         /// </summary>
-        public void Finish() => Device.Post(() => IsFinishing = true);
+        public void Finish() => Device.Post(() =>
+        {
+            if (!IsFinishing)
+            {
+                IsFinishing = true;
+                OnDestroy();
+            }
+        });
 
         public virtual void OnBackPressed() => Finish();
     }

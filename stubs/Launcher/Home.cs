@@ -1,7 +1,8 @@
 /*
  * Stand-in for the device's home screen. It takes the device's settings, starts the app's
  * activity marked MainLauncher, prints the front activity and what its screen shows after each
- * change, and passes the user's commands on, one a line: back, tap TEXT, crash MESSAGE.
+ * change, and passes the user's commands on, one a line: back, tap TEXT, crash MESSAGE,
+ * crash-java MESSAGE.
  */
 using System;
 using System.Collections.Generic;
@@ -122,10 +123,13 @@ namespace Launcher
                 case "crash":
                     Device.Post(() => throw new InvalidOperationException(argument));
                     break;
+                case "crash-java":
+                    new Java.Lang.Thread(() => throw new Java.Lang.Throwable(argument)).Start();
+                    break;
                 case "":
                     break;
                 default:
-                    output.WriteLine("commands: back, tap TEXT, crash MESSAGE");
+                    output.WriteLine("commands: back, tap TEXT, crash MESSAGE, crash-java MESSAGE");
                     break;
             }
         }

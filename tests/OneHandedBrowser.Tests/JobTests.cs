@@ -87,12 +87,14 @@ namespace OneHandedBrowser.Tests
             Assert.Equal("True", Run.Read(data, "Language.txt"));
         }
 
-        [Fact]
-        public void CrashSavesCookiesLogsTheErrorAndEnds()
+        [Theory]
+        [InlineData("crash")]
+        [InlineData("crash-java")]
+        public void CrashSavesCookiesLogsTheErrorAndEnds(string crash)
         {
             string data = Run.Data();
 
-            var (output, exitCode) = Run.Process(data, "crash oops\n");
+            var (output, exitCode) = Run.Process(data, crash + " oops\n");
 
             Assert.Contains(" killed", output);
             Assert.Equal(0, exitCode);
