@@ -22,7 +22,7 @@ namespace OneHandedBrowser.Droid
     ConfigurationChanges = global::Android.Content.PM.ConfigChanges.ScreenSize)]
     public class SplashScreen : Activity
     {
-        Timer starAction;
+        Timer startAction;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -34,8 +34,9 @@ namespace OneHandedBrowser.Droid
 
             AddContentView(splash_image, layoutParams);
 
-            // Fires once, 200 ms after creation, because the period of -1 disables repeats.
-            starAction = new Timer(
+            // Fires once, 200 ms after creation, because the period of Timeout.Infinite disables
+            // repeats.
+            startAction = new Timer(
                 (obj) =>
                 {
                     var starterIntent = new Intent(this, typeof(MainActivity));
@@ -45,14 +46,14 @@ namespace OneHandedBrowser.Droid
                 },
                 null,
                 200,
-                -1
+                Timeout.Infinite
             );
         }
 
         protected override void OnDestroy()
         {
             // Left before the timer fired, as by Back: MainActivity must not open after all.
-            starAction.Dispose();
+            startAction.Dispose();
             base.OnDestroy();
         }
     }
