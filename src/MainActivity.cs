@@ -213,8 +213,8 @@ namespace OneHandedBrowser.Droid
 
             // Inches are pixels divided by dots per inch on that axis, for example 1080 / 480 =
             // 2.25.
-            float floatWidthInch = (float)this.Resources.DisplayMetrics.WidthPixels / this.Resources.DisplayMetrics.Xdpi;
-            float floatHeightInch = (float)this.Resources.DisplayMetrics.HeightPixels /  this.Resources.DisplayMetrics.Ydpi;
+            float floatWidthInch = this.Resources.DisplayMetrics.WidthPixels / this.Resources.DisplayMetrics.Xdpi;
+            float floatHeightInch = this.Resources.DisplayMetrics.HeightPixels /  this.Resources.DisplayMetrics.Ydpi;
                         
             App.ScreenWidthInch = intY > intX ? floatWidthInch : floatHeightInch;
             App.ScreenHeightInch = intY > intX ? floatHeightInch : floatWidthInch;
